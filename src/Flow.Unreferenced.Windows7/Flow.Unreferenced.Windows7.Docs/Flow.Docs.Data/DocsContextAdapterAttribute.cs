@@ -1,0 +1,8 @@
+using System;
+
+namespace Flow.Docs.Data
+{
+    public class DocsContextAdapterAttribute : Attribute
+    {
+    }
+}

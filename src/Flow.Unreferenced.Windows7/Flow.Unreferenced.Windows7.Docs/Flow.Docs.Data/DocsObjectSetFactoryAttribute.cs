@@ -1,0 +1,8 @@
+using System;
+
+namespace Flow.Docs.Data.Infrastructure
+{
+    public class DocsObjectSetFactoryAttribute : Attribute
+    {
+    }
+}
