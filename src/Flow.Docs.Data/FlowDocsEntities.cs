@@ -1,0 +1,8 @@
+using System.Data.Entity;
+
+namespace Flow.Docs.Data
+{
+    public class FlowDocsEntities : DbContext
+    {
+    }
+}
